@@ -28,14 +28,14 @@ namespace Rainbow.ConsoleApplications
             Console.WriteLine("Press any key to continue");
         }
 
-        public void Title(string p)
+        public void Title(string title)
         {
-            Console.Title = p;
+            Console.Title = title;
         }
 
-        public void DisplayMessage(string p)
+        public void DisplayMessage(string message)
         {
-            Console.WriteLine(p);
+            Console.WriteLine(message);
         }
     }
 }
